@@ -13,10 +13,7 @@ public class variables : MonoBehaviour {
 	public static bool jamesMode;
 
 	public static bool vr;
-	/// <summary>
-	/// starts true, so it reads as hovered until the first exit or click
-	/// </summary>
-	public static bool bookmarkHover = true;
+	public static bool bookmarkHover;
 	public static bool sectionMode;
 
 	public static bool offlineMode = true; 
