@@ -37,7 +37,7 @@ namespace UnityEngine {
 
 namespace UnityEngine.UI {
 	public class Text : MonoBehaviour {
-		public Color color;
+		public Color color = Color.white;
 	}
 }
 
